@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+
+namespace ConfrontaDati
+{
+	class CSVParser
+	{		
+		DataTable _dataTable = new DataTable();
+		
+		public DataTable Data
+		{
+			get { return _dataTable; }
+		}
+		
+		public bool Read(string path)
+		{
+			_dataTable = new DataTable();
+			
+			int rowIndex = 0;
+			int columnCount = 0;
+			using (StreamReader sr = new StreamReader(path))
+			{
+				while (!sr.EndOfStream)
+				{	
+					string buffer = sr.ReadLine();
+					
+					string[] fields = CustomParse(buffer);
+					// The first line only supplies column names; every later line becomes a row.
+					if (rowIndex == 0)
+					{
+						foreach (string value in fields)
+						{	
+							_dataTable.Columns.Add(value);
+							columnCount++;
+						}
+					}
+					else
+					{
+						// aggiunge una nuova riga alloggetto rows
+						
+						List<object> fieldsList = new List<object>();
+						foreach (string value in fields)
+						{
+							// Null or empty fields are stored as they are, skipping trimming and
+							// quote removal.
+							if (string.IsNullOrEmpty(value))
+							{
+								fieldsList.Add(value);
+								continue;
+							}
+							else
+							{
+								fieldsList.Add(EliminaApici(value.Replace("☼", ";").Trim()));
+							}							
+						}
+						
+						if (fieldsList.Count > 0)        
+						{
+							_dataTable.Rows.Add(fieldsList.ToArray());
+						}
+					}
+					
+					rowIndex++;
+				}
+			}
+			return true;
+		}
+		
+		// parsing di una riga del CSV
+		private string[] CustomParse(string buffer)
+		{
+			int indexFirstApexes;
+			int indexSecondApexes;
+			int indexColon = -1;
+			string apexType;
+			
+			while (true)
+			{
+				// Scanning resumes after the previous closing quote; indexColon starts at -1 so
+				// the first pass scans from the start.
+				indexSecondApexes = buffer.IndexOf("'", indexColon + 1);
+				indexFirstApexes = buffer.IndexOf("\"", indexColon + 1);
+				
+				if (indexSecondApexes == -1 &indexFirstApexes == -1)
+				{	
+					break;
+				}
+				
+				if (indexSecondApexes == -1)
+				{
+					apexType = "\"";
+					indexSecondApexes = indexFirstApexes;
+					
+				}
+				else if (indexFirstApexes == -1)
+				{
+					apexType = "'";
+				}
+				else if (indexFirstApexes < indexSecondApexes)
+				{
+					apexType = "\"";
+					indexSecondApexes = indexFirstApexes;
+				}
+				else
+				{
+					apexType = "'";
+				}
+				
+				// A semicolon is appended so a quote ending the line also counts as closing.
+				// Unmatched opening quote stops scanning.
+				indexColon = (buffer + ";").IndexOf(apexType + ";", indexSecondApexes + 1);
+				if (indexColon == -1)
+					break;
+				
+				int ind;
+				// Semicolons between the opening quote and its closing quote become ☼ so Split
+				// keeps the field whole; Read turns them back.
+				while ((ind = buffer.IndexOf(";", indexSecondApexes + 1)) != -1 && ind < indexColon)
+				{					
+					buffer = buffer.Substring(0, ind) + "☼" + buffer.Substring(ind + 1);
+				}
+			}
+			
+			return buffer.Split(';');
+		}
+		
+		private string EliminaApici(string value)
+		{
+			string bek = value;
+			if (value.StartsWith("'") && value.EndsWith("'"))
+			{
+				// Single-quoted values keep their leading zeros; only double-quoted ones are
+				// stripped.
+				bek = value.Substring(1, value.Length - 2);
+			}
+			else if (value.StartsWith("\"") && value.EndsWith("\"")) 
+			{
+				bek = EliminaZeriNonSignificativi(value.Substring(1, value.Length - 2));
+			}
+			return bek;
+		}
+		
+		private string EliminaZeriNonSignificativi(string value)
+		{
+			// "007" becomes "7", but "000" becomes an empty string.
+			while (value.StartsWith("0"))
+				value = value.Substring(1);
+			return value;
+		}
+	}
+}

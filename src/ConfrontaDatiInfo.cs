@@ -1,0 +1,13 @@
+namespace ConfrontaDati
+{
+	/// <summary>
+	/// Holds no state or behaviour.
+	/// </summary>
+	public class ConfrontaDatiInfo
+	{
+		public ConfrontaDatiInfo()
+		{
+			
+		}
+	}
+}
