@@ -157,8 +157,10 @@ namespace ConfrontaDati
         private void dgMerge_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
             foreach (DataGridViewRow row in dgMerge.Rows) {
                 // The row colour depends on column 5 holding the presence value, and every row is
-                // recoloured on each formatting event.
-                if (row.Cells[5].Value.ToString() == "AdE") {
+                // recoloured on each formatting event. While a new result is bound, Mono removes the
+                // old columns one at a time and formats the rows in between, so a row may have fewer
+                // cells for a moment.
+                if (row.Cells.Count > 5 && row.Cells[5].Value.ToString() == "AdE") {
                     //evidenzio le righe dei dati presenti in AdE, ma non in PAD
                     row.DefaultCellStyle.BackColor = Color.PeachPuff;
                 } else {
