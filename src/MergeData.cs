@@ -105,21 +105,22 @@ namespace ConfrontaDati
             
 
             // This loop runs last so invoicing rows can be matched against the complete
-            // tax-authority set. dtDx must be non-null here even though the probe above allowed
-            // null.
-            for (int i = 0; i < dtDx.Rows.Count; ++i)
+            // tax-authority set. With no invoicing table, as the probe above allows, it runs zero
+            // times.
+            for (int i = 0; dtDx != null && i < dtDx.Rows.Count; ++i)
             {
                 string key = dtDx.Rows[i][ColDx_IdSDI].ToString();
                 if (!string.IsNullOrEmpty(key))
                 {
                     DataRow[] rowsx = TrovaAdx(i);
                     // Since IDs are unique in TableMerge, the match count is 0 or 1. A second
-                    // invoicing row with the same ID finds the row the first one added, so it
-                    // becomes "AdE / PAD" rather than adding a duplicate.
+                    // invoicing row with the same ID finds the row the first one added, which
+                    // stays "PAD" rather than adding a duplicate.
                     if (rowsx.Length == 1)
                     {
                         // quadra
-                        rowsx[0]["presente in"] = "AdE / PAD";
+                        if (rowsx[0]["presente in"].ToString() != "PAD")
+                            rowsx[0]["presente in"] = "AdE / PAD";
                     }
                     else
                     {

@@ -36,6 +36,7 @@ namespace ConfrontaDati.Tests
             man.TablePAD = Table(new[] { "ID SDI", "Destinatario", "Tipo documento", "Numero Fattura", "Rif. Data Fattura" },
                 new[] { "A2", "Cliente A2", "Fattura", "N2", "01/12/2026" },
                 new[] { "P1", "Cliente P1", "Fattura differita (TD24)", "N9", "02/12/2026" },
+                new[] { "P1", "Cliente P1", "Fattura differita (TD24)", "N9", "02/12/2026" },
                 new[] { "", "Senza ID", "Fattura", "N0", "03/12/2026" });
 
             MergeData merge = new MergeData();
@@ -48,6 +49,11 @@ namespace ConfrontaDati.Tests
             // PAD-only rows take the recipient when the export has no sender column.
             Assert.Equal("Cliente P1", result.Rows[3]["RagioneSociale"]);
             Assert.Equal("Fattura diff. art.21, comma 4, lett. a)", result.Rows[3]["TipoDoc"]);
+
+            // With no invoicing table, only the tax-authority rows are merged.
+            man.TablePAD = null;
+            merge.Merge(man);
+            Assert.Equal(new[] { "AdE", "AdE", "AdE" }, merge.TableMerge.Rows.Cast<DataRow>().Select(r => r["presente in"]));
         }
     }
 }
