@@ -43,6 +43,10 @@ namespace ConfrontaDati
 						List<object> fieldsList = new List<object>();
 						foreach (string value in fields)
 						{
+							// Fields past the header's column count, such as after a trailing
+							// separator, have no column and are dropped.
+							if (fieldsList.Count == columnCount)
+								break;
 							// Null or empty fields are stored as they are, skipping trimming and
 							// quote removal.
 							if (string.IsNullOrEmpty(value))
@@ -129,13 +133,13 @@ namespace ConfrontaDati
 		private string EliminaApici(string value)
 		{
 			string bek = value;
-			if (value.StartsWith("'") && value.EndsWith("'"))
+			if (value.Length > 1 && value.StartsWith("'") && value.EndsWith("'"))
 			{
 				// Single-quoted values keep their leading zeros; only double-quoted ones are
 				// stripped.
 				bek = value.Substring(1, value.Length - 2);
 			}
-			else if (value.StartsWith("\"") && value.EndsWith("\"")) 
+			else if (value.Length > 1 && value.StartsWith("\"") && value.EndsWith("\"")) 
 			{
 				bek = EliminaZeriNonSignificativi(value.Substring(1, value.Length - 2));
 			}

@@ -19,9 +19,11 @@ namespace ConfrontaDati.Tests
         public void CSVParser_KeepsQuotedSemicolonsAndDropsLeadingZerosOfDoubleQuotedValuesOnly()
         {
             CSVParser csv = new CSVParser();
-            csv.Read(TempFile(".csv", "A;B;C;D;E\n\"x;y\";\"007\";'007';  plain  ;\n"));
+            csv.Read(TempFile(".csv", "A;B;C;D;E\n\"x;y\";\"007\";'007';  plain  ;\n1;2;3;4;5;\n"));
 
             Assert.Equal(new object[] { "x;y", "7", "007", "plain", "" }, csv.Data.Rows[0].ItemArray);
+            // A trailing separator after the last column is dropped.
+            Assert.Equal(new object[] { "1", "2", "3", "4", "5" }, csv.Data.Rows[1].ItemArray);
         }
 
         [Fact]
