@@ -75,53 +75,55 @@ namespace ConfrontaDati
 		// parsing di una riga del CSV
 		private string[] CustomParse(string buffer)
 		{
-			int indexFirstApexes;
-			int indexSecondApexes;
-			int indexColon = -1;
-			string apexType;
+			int indexDoubleQuote;
+			int indexOpeningQuote;
+			int indexClosingQuote = -1;
+			string quoteType;
 			
 			while (true)
 			{
-				// Scanning resumes after the previous closing quote; indexColon starts at -1 so
-				// the first pass scans from the start.
-				indexSecondApexes = buffer.IndexOf("'", indexColon + 1);
-				indexFirstApexes = buffer.IndexOf("\"", indexColon + 1);
+				// Scanning resumes after the previous closing quote; indexClosingQuote starts at -1
+				// so the first pass scans from the start. indexOpeningQuote first holds the single
+				// quote's position; the checks below move it to the double quote where that comes
+				// first.
+				indexOpeningQuote = buffer.IndexOf("'", indexClosingQuote + 1);
+				indexDoubleQuote = buffer.IndexOf("\"", indexClosingQuote + 1);
 				
-				if (indexSecondApexes == -1 &indexFirstApexes == -1)
+				if (indexOpeningQuote == -1 &indexDoubleQuote == -1)
 				{	
 					break;
 				}
 				
-				if (indexSecondApexes == -1)
+				if (indexOpeningQuote == -1)
 				{
-					apexType = "\"";
-					indexSecondApexes = indexFirstApexes;
+					quoteType = "\"";
+					indexOpeningQuote = indexDoubleQuote;
 					
 				}
-				else if (indexFirstApexes == -1)
+				else if (indexDoubleQuote == -1)
 				{
-					apexType = "'";
+					quoteType = "'";
 				}
-				else if (indexFirstApexes < indexSecondApexes)
+				else if (indexDoubleQuote < indexOpeningQuote)
 				{
-					apexType = "\"";
-					indexSecondApexes = indexFirstApexes;
+					quoteType = "\"";
+					indexOpeningQuote = indexDoubleQuote;
 				}
 				else
 				{
-					apexType = "'";
+					quoteType = "'";
 				}
 				
 				// A semicolon is appended so a quote ending the line also counts as closing.
 				// Unmatched opening quote stops scanning.
-				indexColon = (buffer + ";").IndexOf(apexType + ";", indexSecondApexes + 1);
-				if (indexColon == -1)
+				indexClosingQuote = (buffer + ";").IndexOf(quoteType + ";", indexOpeningQuote + 1);
+				if (indexClosingQuote == -1)
 					break;
 				
 				int ind;
 				// Semicolons between the opening quote and its closing quote become ☼ so Split
 				// keeps the field whole; Read turns them back.
-				while ((ind = buffer.IndexOf(";", indexSecondApexes + 1)) != -1 && ind < indexColon)
+				while ((ind = buffer.IndexOf(";", indexOpeningQuote + 1)) != -1 && ind < indexClosingQuote)
 				{					
 					buffer = buffer.Substring(0, ind) + "☼" + buffer.Substring(ind + 1);
 				}
@@ -132,18 +134,18 @@ namespace ConfrontaDati
 		
 		private string EliminaApici(string value)
 		{
-			string bek = value;
+			string res = value;
 			if (value.Length > 1 && value.StartsWith("'") && value.EndsWith("'"))
 			{
 				// Single-quoted values keep their leading zeros; only double-quoted ones are
 				// stripped.
-				bek = value.Substring(1, value.Length - 2);
+				res = value.Substring(1, value.Length - 2);
 			}
 			else if (value.Length > 1 && value.StartsWith("\"") && value.EndsWith("\"")) 
 			{
-				bek = EliminaZeriNonSignificativi(value.Substring(1, value.Length - 2));
+				res = EliminaZeriNonSignificativi(value.Substring(1, value.Length - 2));
 			}
-			return bek;
+			return res;
 		}
 		
 		private string EliminaZeriNonSignificativi(string value)
