@@ -189,8 +189,7 @@ namespace ConfrontaDati
 
         private void linkGuidaInLinea_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
-                var sInfo = new System.Diagnostics.ProcessStartInfo(e.Link.LinkData.ToString());
-                Process.Start(sInfo);
+                Process.Start(e.Link.LinkData.ToString());
 
             }//try
             catch (Exception ex) {

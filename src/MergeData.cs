@@ -141,9 +141,7 @@ namespace ConfrontaDati
         {
 
             string key = dtDx.Rows[index][ColDx_IdSDI].ToString();
-            DataRow[] rows = TableMerge.Select("IdSDI = '" + key.Replace("'", "''") + "'");
-
-            return rows;
+            return TableMerge.Select("IdSDI = '" + key.Replace("'", "''") + "'");
 
         }
 

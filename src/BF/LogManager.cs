@@ -32,7 +32,6 @@ namespace ConfrontaDati.BF
         public LogManager()
         {
             _dirTaskLog = System.IO.Path.GetTempPath();
-            _name = "ConfrontaDatiPad_{0}.LOG";
             // The file name is fixed at construction, so an instance created before midnight keeps
             // writing to the previous day's file.
             _fullNameLog = Path.Combine(_dirTaskLog, String.Format(_name, DateTime.Now.ToString("yyyyMMdd")));
